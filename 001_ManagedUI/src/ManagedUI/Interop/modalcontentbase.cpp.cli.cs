@@ -1,0 +1,168 @@
+using System;
+using System.ComponentModel;
+using System.Runtime.InteropServices;
+using System.Windows.Input;
+
+#pragma warning disable 1591
+
+namespace ManagedUI.Interop {
+    /// <summary>
+    /// Base for modal dialog content. It exposes OK, Cancel, Activated and Deactivated commands for
+    /// binding.
+    /// </summary>
+    public abstract class ModalContentBaseViewModel : ViewModelBase, IDisposable {
+
+        #region ManagedUI.Interop.ModalContentBaseViewModel Dispose Data Members
+
+        private bool m_IsDisposed;
+        private ICommand m_OKCommand;
+        private ICommand m_CancelCommand;
+        private ICommand m_ActivatedCommand;
+        private ICommand m_DeactivatedCommand;
+        private IViewModelBase m_Content_BackingField;
+
+        #endregion // ManagedUI.Interop.ModalContentBaseViewModel Dispose Data Members
+
+        private void C60Dispose() {
+            if (!m_IsDisposed) {
+                C61Dispose();
+                m_IsDisposed = true;
+            }
+        }
+        private void C61Dispose() {
+        }
+
+        #region ManagedUI.Interop.ModalContentBaseViewModel Simple Commands
+
+        [DisplayName("OKCommand")]
+        public ICommand OKCommand {
+            get {
+                ICommand result = m_OKCommand;
+                return result;
+            }
+        }
+        /// <summary>
+        /// The field is nulled and the change announced before the old command is disposed.
+        /// Bindings drop the command first, so they never see a disposed one.
+        /// </summary>
+        private void DestroyOKCommandProperty() {
+            IDisposable idisp;
+            ICommand tp;
+            // The flag marks that teardown is under way, and it is never cleared again afterwards.
+            m_InPropertyDestroyer = true;
+            tp = m_OKCommand;
+            m_OKCommand = null;
+            RaisePropertyChanged("OKCommand");
+            idisp = tp as IDisposable;
+            if (idisp != null) {
+                idisp.Dispose();
+            }
+            GC.KeepAlive(this);
+        }
+
+        [DisplayName("CancelCommand")]
+        public ICommand CancelCommand {
+            get {
+                ICommand result = m_CancelCommand;
+                return result;
+            }
+        }
+        private void DestroyCancelCommandProperty() {
+            IDisposable idisp;
+            ICommand tp;
+            m_InPropertyDestroyer = true;
+            tp = m_CancelCommand;
+            m_CancelCommand = null;
+            RaisePropertyChanged("CancelCommand");
+            idisp = tp as IDisposable;
+            if (idisp != null) {
+                idisp.Dispose();
+            }
+            GC.KeepAlive(this);
+        }
+
+        [DisplayName("ActivatedCommand")]
+        public ICommand ActivatedCommand {
+            get {
+                ICommand result = m_ActivatedCommand;
+                return result;
+            }
+        }
+        private void DestroyActivatedCommandProperty() {
+            IDisposable idisp;
+            ICommand tp;
+            m_InPropertyDestroyer = true;
+            tp = m_ActivatedCommand;
+            m_ActivatedCommand = null;
+            RaisePropertyChanged("ActivatedCommand");
+            idisp = tp as IDisposable;
+            if (idisp != null) {
+                idisp.Dispose();
+            }
+            GC.KeepAlive(this);
+        }
+
+        [DisplayName("DeactivatedCommand")]
+        public ICommand DeactivatedCommand {
+            get {
+                ICommand result = m_DeactivatedCommand;
+                return result;
+            }
+        }
+        private void DestroyDeactivatedCommandProperty() {
+            IDisposable idisp;
+            ICommand tp;
+            m_InPropertyDestroyer = true;
+            tp = m_DeactivatedCommand;
+            m_DeactivatedCommand = null;
+            RaisePropertyChanged("DeactivatedCommand");
+            idisp = tp as IDisposable;
+            if (idisp != null) {
+                idisp.Dispose();
+            }
+            GC.KeepAlive(this);
+        }
+
+        #endregion // ManagedUI.Interop.ModalContentBaseViewModel Simple Commands
+
+        #region ManagedUI.Interop.ModalContentBaseViewModel Simple Properties
+
+        /// <summary>
+        /// The setter raises no change notification, so a binding will not see later assignments.
+        /// </summary>
+        public virtual IViewModelBase Content {
+            get {
+                IViewModelBase result = m_Content_BackingField;
+                return result;
+            }
+            set {
+                m_Content_BackingField = value;
+            }
+        }
+
+        #endregion // ManagedUI.Interop.ModalContentBaseViewModel Simple Properties
+
+        #region ManagedUI.Interop.ModalContentBaseViewModel Dispose support
+
+        [System.Runtime.ExceptionServices.HandleProcessCorruptedStateExceptions]
+        protected override void Dispose([MarshalAs(UnmanagedType.U1)] bool IsInvokedByDispose) {
+            // This class's state is torn down first, and the base is always disposed afterwards,
+            // even if that teardown throws.
+            if (IsInvokedByDispose) {
+                try {
+                    C60Dispose();
+                } finally {
+                    base.Dispose(true);
+                }
+            } else {
+                try {
+                    C61Dispose();
+                } finally {
+                    base.Dispose(false);
+                }
+            }
+        }
+
+        #endregion // ManagedUI.Interop.ModalContentBaseViewModel Dispose support
+    }
+}

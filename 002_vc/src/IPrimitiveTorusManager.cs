@@ -1,0 +1,14 @@
+using System;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+
+/// <summary>
+/// Eight bytes, exactly one handle; keep the size in step with the native class.
+/// </summary>
+[StructLayout(LayoutKind.Sequential, Size = 8)]
+[CLSCompliant(false)]
+[NativeCppClass]
+public struct IPrimitiveTorusManager
+{
+    private long handle;
+}

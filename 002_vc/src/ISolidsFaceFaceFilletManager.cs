@@ -1,0 +1,14 @@
+using System;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+
+/// <summary>
+/// Eight-byte handle.
+/// </summary>
+[StructLayout(LayoutKind.Sequential, Size = 8)]
+[CLSCompliant(false)]
+[NativeCppClass]
+public struct ISolidsFaceFaceFilletManager
+{
+    private long handle;
+}

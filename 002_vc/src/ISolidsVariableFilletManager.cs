@@ -1,0 +1,14 @@
+using System;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+
+/// <summary>
+/// Size keeps this opaque value at 8 bytes.
+/// </summary>
+[StructLayout(LayoutKind.Sequential, Size = 8)]
+[NativeCppClass]
+[CLSCompliant(false)]
+public struct ISolidsVariableFilletManager
+{
+	private long handle;
+}

@@ -1,0 +1,25 @@
+using System;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+
+/// <summary>
+/// Opaque 8 bytes; the nested type is not stored here.
+/// </summary>
+[CLSCompliant(false)]
+[NativeCppClass]
+[StructLayout(LayoutKind.Sequential, Size = 8)]
+public struct ISurfaceRevolvedManager
+{
+	/// <summary>
+	/// Nested 8-byte value independent of the outer layout.
+	/// </summary>
+	[CLSCompliant(false)]
+	[StructLayout(LayoutKind.Sequential, Size = 8)]
+	[NativeCppClass]
+	public struct IEditableGeometryType
+	{
+		private long handle;
+	}
+
+	private long handle;
+}

@@ -1,0 +1,14 @@
+namespace vc.cppcli.attributes.o
+{
+    /// <summary>
+    /// Annotates the assembly with an inline namespace name.
+    /// </summary>
+    [System.AttributeUsage(System.AttributeTargets.Assembly, AllowMultiple = true)]
+    internal class CppInlineNamespaceAttribute : System.Attribute
+    {
+        /// <summary>
+        /// The constructor discards the name, so this attribute only marks the assembly.
+        /// </summary>
+        public CppInlineNamespaceAttribute(string name) { }
+    }
+}
