@@ -9,6 +9,9 @@ using System.Runtime.CompilerServices;
 /// </summary>
 public sealed class ModalContentHolder : IDisposable {
     private unsafe std.NativeModalContent* pPtr;
+    public unsafe ModalContentHolder(IModalContentBase* p) {
+        pPtr = (std.NativeModalContent*)Module1.NewSlot(p);
+    }
     private unsafe void ReleaseOnFinalize() {
         if (pPtr != null) {
             // The 1u argument is passed to the native delete routine with every release. The same
@@ -61,6 +64,9 @@ public sealed class ModalContentHolder : IDisposable {
 /// </summary>
 public sealed class ModelObserverHandle : IDisposable {
     private unsafe std.NativeModelObserver* pPtr;
+    public unsafe ModelObserverHandle() {
+        pPtr = (std.NativeModelObserver*)Module1.NewSlot(null);
+    }
     private unsafe void ReleaseOnFinalize() {
         if (pPtr != null) {
             Module1.DeleteModelObserver(pPtr, 1u);
@@ -103,6 +109,9 @@ public sealed class ModelObserverHandle : IDisposable {
 /// </summary>
 public sealed class ViewModelStackHandle : IDisposable {
     private unsafe std.NativeStackObserver* pPtr;
+    public unsafe ViewModelStackHandle() {
+        pPtr = (std.NativeStackObserver*)Module1.NewSlot(null);
+    }
     private unsafe void ReleaseOnFinalize() {
         if (pPtr != null) {
             Module1.DeleteStackObserver(pPtr, 1u);
@@ -154,6 +163,9 @@ public sealed class ViewModelStackHandle : IDisposable {
 /// </summary>
 public sealed class FunctionPanelHandle : IDisposable {
     private unsafe std.NativeFunctionPanelHandle* pPtr;
+    public unsafe FunctionPanelHandle(IFunctionPanelBase* p) {
+        pPtr = (std.NativeFunctionPanelHandle*)Module1.NewSlot(p);
+    }
     private unsafe void ReleaseOnFinalize() {
         if (pPtr != null) {
             Module1.DeleteFunctionPanel(pPtr, 1u);
@@ -202,6 +214,9 @@ public sealed class FunctionPanelHandle : IDisposable {
 /// </summary>
 public sealed class ObserverHandle : IDisposable {
     private unsafe std.NativeObserverHandle* pPtr;
+    public unsafe ObserverHandle() {
+        pPtr = (std.NativeObserverHandle*)Module1.NewSlot(null);
+    }
     private unsafe void ReleaseOnFinalize() {
         if (pPtr != null) {
             Module1.DeleteObserver(pPtr, 1u);

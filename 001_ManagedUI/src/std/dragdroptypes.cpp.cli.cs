@@ -167,7 +167,7 @@ namespace ManagedUI.Interop.DragDrop {
     using Cnc.Lib.ManagedUI.DragDrop;
 
     public class CommandMarshaller {
-        private static unsafe void UpdateManagedDragInitializeArgs(ManagedUI.Interop.DragDrop.DragInitializeArgs managed, global::Cnc.Lib.ManagedUI.DragDrop.DragInitializeArgs* native) {
+        public static unsafe void UpdateManagedDragInitializeArgs(ManagedUI.Interop.DragDrop.DragInitializeArgs managed, global::Cnc.Lib.ManagedUI.DragDrop.DragInitializeArgs* native) {
             // Copies the allowed effects computed by native code across. The native value is cast
             // directly, so it must use the same flags as DragDropEffects.
             managed.AllowedEffects = (global::System.Windows.DragDropEffects)Module1.GetAllowedEffects(native);

@@ -23,6 +23,45 @@ namespace ManagedUI.Interop {
 
         #endregion // ManagedUI.Interop.ModalContentBaseViewModel Dispose Data Members
 
+        /// <summary>
+        /// Each command hands its name to the native modal content; Dispose destroys them.
+        /// </summary>
+        protected unsafe ModalContentBaseViewModel(IModalContentBaseProxy* proxy) : base((IObservableModelProxy*)proxy) {
+            m_OKCommand = new NativeCommand(this, "OK");
+            m_CancelCommand = new NativeCommand(this, "Cancel");
+            m_ActivatedCommand = new NativeCommand(this, "Activated");
+            m_DeactivatedCommand = new NativeCommand(this, "Deactivated");
+            RegisterPropertyDestroyer(DestroyOKCommandProperty);
+            RegisterPropertyDestroyer(DestroyCancelCommandProperty);
+            RegisterPropertyDestroyer(DestroyActivatedCommandProperty);
+            RegisterPropertyDestroyer(DestroyDeactivatedCommandProperty);
+        }
+
+        /// <summary>
+        /// Hands its name to the owner's native modal content when executed.
+        /// </summary>
+        private sealed class NativeCommand : ICommand {
+            private readonly ModalContentBaseViewModel m_Owner;
+            private readonly string m_Name;
+            public NativeCommand(ModalContentBaseViewModel owner, string name) {
+                m_Owner = owner;
+                m_Name = name;
+            }
+            public event EventHandler CanExecuteChanged {
+                add {
+                }
+                remove {
+                }
+            }
+            [return: MarshalAs(UnmanagedType.U1)]
+            public bool CanExecute(object parameter) {
+                return true;
+            }
+            public unsafe void Execute(object parameter) {
+                Module1.HandleCommand(m_Owner.RawNativeModel, m_Name);
+            }
+        }
+
         private void C60Dispose() {
             if (!m_IsDisposed) {
                 C61Dispose();

@@ -18,6 +18,16 @@ namespace ManagedUI.Interop {
         private Action m_PropertyDestroyer;
 
         /// <summary>
+        /// Takes ownership of the proxy, and observes the native model that it reaches.
+        /// </summary>
+        public unsafe ViewModelBase(IObservableModelProxy* proxy) {
+            m_pModelProxy = proxy;
+            m_spNativeModel = new ModalContentHolder(Module1.GetNativeModel(proxy));
+            m_spModelObserver = new ModelObserverHandle();
+            m_spModelObserver.reset(Module1.NewModelObserver(proxy, this));
+        }
+
+        /// <summary>
         /// The order matters here. Observer callbacks are stopped first, then the properties are
         /// destroyed, and only after that are the native model and the proxy freed. The destroyers
         /// can still raise PropertyChanged while the native state is alive.
@@ -89,6 +99,20 @@ namespace ManagedUI.Interop {
             EventHandler<DataErrorsChangedEventArgs> handler = m_ErrorsChanged;
             if (handler != null) {
                 handler.Invoke(value0, value1);
+            }
+        }
+
+        public virtual unsafe System.Collections.IEnumerable GetErrors(string propertyName) {
+            System.Collections.IEnumerable result = Module1.GetErrors(RawNativeModel, propertyName);
+            GC.KeepAlive(this);
+            return result;
+        }
+        public virtual unsafe bool HasErrors {
+            [return: MarshalAs(UnmanagedType.U1)]
+            get {
+                bool result = Module1.HasErrors(RawNativeModel);
+                GC.KeepAlive(this);
+                return result;
             }
         }
 

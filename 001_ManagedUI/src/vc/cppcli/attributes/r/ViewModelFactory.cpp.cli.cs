@@ -69,6 +69,18 @@ namespace ManagedUI.Interop {
             }
             return;
         }
+        /// <summary>
+        /// Makes the view model for proxy with the factory registered under the name, or returns
+        /// null for a name never registered.
+        /// </summary>
+        public static unsafe IViewModelBase Create(sbyte* modelTypeName, IObservableModelProxy* proxy) {
+            IViewModelBase result = null;
+            ManagedUI.Interop.ViewModelFactory.FactoryDelegate pFactory = null;
+            if (s_ViewModelFactoryMap != null && s_ViewModelFactoryMap.TryGetValue(new global::System.String(modelTypeName), out pFactory)) {
+                result = pFactory(proxy);
+            }
+            return result;
+        }
         public ViewModelFactory() {
         }
         static ViewModelFactory() {

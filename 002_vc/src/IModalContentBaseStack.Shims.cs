@@ -1,0 +1,14 @@
+using System;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+
+/// <summary>
+/// C++/CLI structure shim.
+/// </summary>
+[System.Runtime.CompilerServices.NativeCppClass]
+[System.CLSCompliant(false)]
+[System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Sequential, Size = 0x8)]
+public struct IModalContentBaseStack
+{
+    long opaque; // __unknownStruct<0x8>
+}
