@@ -70,5 +70,14 @@ namespace ManagedUI.Interop.Tests {
             Assert.Equal(1, value.DisposeCount);
             Assert.Null(NativeHeap.Get(key));
         }
+
+        [Fact]
+        public void NativeStringFreesItsCopyOnceWhenDisposedTwice() {
+            char* text;
+            msclr.interop.NativeUnicodeString holder = new msclr.interop.NativeUnicodeString(&text, "Depth");
+            Assert.Equal("Depth", new string(text));
+            holder.Dispose();
+            holder.Dispose();
+        }
     }
 }

@@ -7,6 +7,8 @@ using ManagedUI.Interop;
 
 #pragma warning disable 1591
 
+[assembly: InternalsVisibleTo("ManagedUI.Interop.Tests")]
+
 /// <summary>
 /// The assembly's native half, over the native core in stubs/. A slot is one owning pointer (a
 /// std::unique_ptr): a heap key that reaches a StrongBox holding the owned pointer.

@@ -23,6 +23,7 @@ public sealed class ModalContentHolder : IDisposable {
     private unsafe void ReleaseOnDispose() {
         if (pPtr != null) {
             Module1.DeleteModalContent(pPtr, 1u);
+            pPtr = null;
         }
         global::System.GC.KeepAlive(this);
     }
@@ -76,6 +77,7 @@ public sealed class ModelObserverHandle : IDisposable {
     private unsafe void ReleaseOnDispose() {
         if (pPtr != null) {
             Module1.DeleteModelObserver(pPtr, 1u);
+            pPtr = null;
         }
         global::System.GC.KeepAlive(this);
     }
@@ -121,6 +123,7 @@ public sealed class ViewModelStackHandle : IDisposable {
     private unsafe void ReleaseOnDispose() {
         if (pPtr != null) {
             Module1.DeleteStackObserver(pPtr, 1u);
+            pPtr = null;
         }
         global::System.GC.KeepAlive(this);
     }
@@ -175,6 +178,7 @@ public sealed class FunctionPanelHandle : IDisposable {
     private unsafe void ReleaseOnDispose() {
         if (pPtr != null) {
             Module1.DeleteFunctionPanel(pPtr, 1u);
+            pPtr = null;
         }
         global::System.GC.KeepAlive(this);
     }
@@ -226,6 +230,7 @@ public sealed class ObserverHandle : IDisposable {
     private unsafe void ReleaseOnDispose() {
         if (pPtr != null) {
             Module1.DeleteObserver(pPtr, 1u);
+            pPtr = null;
         }
         global::System.GC.KeepAlive(this);
     }

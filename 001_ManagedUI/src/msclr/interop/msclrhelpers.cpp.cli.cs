@@ -62,9 +62,11 @@ namespace msclr.interop {
             C5Dispose();
         }
         private void C5Dispose() {
-            // A zero handle means nothing was allocated, so there is nothing to free.
+            // A zero handle means nothing is held, so there is nothing to free; a freed handle is
+            // zeroed, so a second Dispose frees nothing.
             if (_ip != global::System.IntPtr.Zero) {
                 global::System.Runtime.InteropServices.Marshal.FreeHGlobal(_ip);
+                _ip = global::System.IntPtr.Zero;
             }
             global::System.GC.KeepAlive(this);
         }

@@ -52,7 +52,7 @@ namespace ManagedUI.Interop
             {
                 // The cast is checked with as, so a window that does not implement IDisposable is
                 // simply skipped.
-                v_temp_iface = (System.IDisposable)v_m_Window as System.IDisposable;
+                v_temp_iface = v_m_Window as System.IDisposable;
                 if (v_temp_iface != null)
                 {
                     v_temp_iface.Dispose();
