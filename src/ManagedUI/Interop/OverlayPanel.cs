@@ -31,7 +31,7 @@ namespace ManagedUI.Interop
         {
             if (disposing)
             {
-                m_native_dtor();
+                DisposeManagedState();
             }
         }
 
@@ -39,23 +39,20 @@ namespace ManagedUI.Interop
         /// Disposes the HwndSource before the window. Each field is null-checked, so a panel that
         /// was never fully set up still tears down without throwing.
         /// </summary>
-        private void m_native_dtor()
+        private void DisposeManagedState()
         {
-            System.IDisposable v_temp_iface;
-            System.Windows.Interop.HwndSource v_m_Source = m_Source;
-            if (v_m_Source != null)
+            if (m_Source != null)
             {
-                v_m_Source.Dispose();
+                m_Source.Dispose();
             }
-            System.Windows.Window v_m_Window = m_Window;
-            if (v_m_Window != null)
+            if (m_Window != null)
             {
                 // The cast is checked with as, so a window that does not implement IDisposable is
                 // simply skipped.
-                v_temp_iface = v_m_Window as System.IDisposable;
-                if (v_temp_iface != null)
+                System.IDisposable disposable = m_Window as System.IDisposable;
+                if (disposable != null)
                 {
-                    v_temp_iface.Dispose();
+                    disposable.Dispose();
                 }
             }
             GC.KeepAlive(this);
@@ -78,16 +75,15 @@ namespace ManagedUI.Interop
         /// </summary>
         public void Show([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool show)
         {
-            System.Windows.Window v_m_Window = m_Window;
-            if (v_m_Window != null)
+            if (m_Window != null)
             {
                 if (show)
                 {
-                    v_m_Window.Show();
+                    m_Window.Show();
                 }
                 else
                 {
-                    v_m_Window.Hide();
+                    m_Window.Hide();
                 }
             }
             GC.KeepAlive(this);
@@ -137,9 +133,9 @@ namespace ManagedUI.Interop
         {
             get
             {
-                double v_ret_val = m_Window.Opacity;
+                double result = m_Window.Opacity;
                 GC.KeepAlive(this);
-                return v_ret_val;
+                return result;
             }
             set
             {
@@ -154,10 +150,9 @@ namespace ManagedUI.Interop
         /// </summary>
         public void BringToFront()
         {
-            System.Windows.Window v_m_Window = m_Window;
-            if (v_m_Window != null)
+            if (m_Window != null)
             {
-                v_m_Window.Topmost = true;
+                m_Window.Topmost = true;
                 m_Window.Topmost = false;
             }
             GC.KeepAlive(this);
