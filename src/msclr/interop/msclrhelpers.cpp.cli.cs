@@ -20,11 +20,11 @@ namespace msclr.interop {
     /// </summary>
     internal unsafe class UnmanagedBuffer : global::msclr.interop.context_node_base, IDisposable {
         private sbyte* _ptr;
-        private void _ComponentDispose() {
-            C4Dispose();
+        private void DisposeManagedState() {
+            DisposeNativeState();
         }
-        private unsafe void C4Dispose() {
-            Module1.ReleaseBuffer((void*)_ptr);
+        private unsafe void DisposeNativeState() {
+            Module1.ReleaseBuffer(_ptr);
             // Keeps this object reachable until the native release has returned, so a finalizer
             // cannot run while the pointer is still in use.
             global::System.GC.KeepAlive(this);
@@ -32,9 +32,9 @@ namespace msclr.interop {
         [System.Runtime.ExceptionServices.HandleProcessCorruptedStateExceptions]
         protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool IsDisposing) {
             if (IsDisposing) {
-                _ComponentDispose();
+                DisposeManagedState();
             } else {
-                C4Dispose();
+                DisposeNativeState();
             }
         }
         public void Dispose() {
@@ -53,15 +53,14 @@ namespace msclr.interop {
         public unsafe NativeUnicodeString(char** _to_object, global::System.String _from_object) {
             // Allocates with the global heap, so the memory must be freed with FreeHGlobal and
             // with nothing else.
-            global::System.IntPtr pin_ip = global::System.Runtime.InteropServices.Marshal.StringToHGlobalUni(_from_object);
-            _ip = pin_ip;
-            *_to_object = (char*)pin_ip.ToPointer();
+            _ip = global::System.Runtime.InteropServices.Marshal.StringToHGlobalUni(_from_object);
+            *_to_object = (char*)_ip.ToPointer();
             global::System.GC.KeepAlive(this);
         }
-        private void _ComponentDispose() {
-            C5Dispose();
+        private void DisposeManagedState() {
+            DisposeNativeState();
         }
-        private void C5Dispose() {
+        private void DisposeNativeState() {
             // A zero handle means nothing is held, so there is nothing to free; a freed handle is
             // zeroed, so a second Dispose frees nothing.
             if (_ip != global::System.IntPtr.Zero) {
@@ -73,9 +72,9 @@ namespace msclr.interop {
         [System.Runtime.ExceptionServices.HandleProcessCorruptedStateExceptions]
         protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool IsDisposing) {
             if (IsDisposing) {
-                _ComponentDispose();
+                DisposeManagedState();
             } else {
-                C5Dispose();
+                DisposeNativeState();
             }
         }
         public void Dispose() {
@@ -93,15 +92,11 @@ namespace msclr.interop {
         internal readonly global::System.Collections.Generic.LinkedList<object> _clean_up_list = new global::System.Collections.Generic.LinkedList<object>();
         public marshal_context() {
         }
-        private void C6Dispose() {
-            global::System.IDisposable idisp = null;
-            object o = default(object);
-            global::System.Collections.Generic.LinkedList<object>.Enumerator enumerator = _clean_up_list.GetEnumerator();
+        private void DisposeManagedState() {
             // Items that do not implement IDisposable are skipped. Each disposable item is
             // disposed once per call, in the order it was added.
-            while (enumerator.MoveNext()) {
-                o = enumerator.Current;
-                idisp = o as global::System.IDisposable;
+            foreach (object o in _clean_up_list) {
+                global::System.IDisposable idisp = o as global::System.IDisposable;
                 if (idisp != null) {
                     idisp.Dispose();
                 }
@@ -112,9 +107,9 @@ namespace msclr.interop {
         /// Only an explicit Dispose releases the list. On the finalizer path the entries may
         /// already have been collected, so they are left alone.
         /// </summary>
-        protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool IsNative) {
-            if (IsNative) {
-                C6Dispose();
+        protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool IsDisposing) {
+            if (IsDisposing) {
+                DisposeManagedState();
             }
         }
         public void Dispose() {
