@@ -7,8 +7,6 @@ using System.Runtime.CompilerServices;
 #pragma warning disable 1591
 
 namespace std {
-    using std;
-
     /// <summary>
     /// The 16-byte sequential layout mirrors the native type's size, so the struct can be used in
     /// place of it.
@@ -28,7 +26,6 @@ namespace ManagedUI.Interop.DragDrop {
     using System.Security;
     using System.Runtime;
     using System.Runtime.InteropServices;
-    using ManagedUI.Interop.DragDrop;
     using ManagedUI.Interop;
     using Cnc.Lib;
     using Cnc.Lib.ManagedUI.DragDrop;
@@ -42,20 +39,20 @@ namespace ManagedUI.Interop.DragDrop {
         /// With Offset at 0.3333333333333333 or below, the drop counts as before the target, for
         /// example 0.2.
         /// </summary>
-        public const double BeforeOffsetMax = (double)0.3333333333333333;
-        public const double OnOffset = (double)0.5;
+        public const double BeforeOffsetMax = 0.3333333333333333;
+        public const double OnOffset = 0.5;
         /// <summary>
         /// With Offset at 0.6666666666666667 or above, the drop counts as after the target, for
         /// example 0.8. A value such as 0.5 lies between the two bounds and counts as on the
         /// target.
         /// </summary>
-        public const double AfterOffsetMin = (double)0.6666666666666667;
+        public const double AfterOffsetMin = 0.6666666666666667;
         /// <summary>
         /// The data-object format key under which dragged items are stored. Producers and consumers
         /// must use this exact string.
         /// </summary>
         public const string DraggedItemsDataObjectFormat = "{4D506B84-46C4-437B-B7B4-31C50F144DDD}";
-        private global::System.Nullable<double> ec_p_Offset;
+        private global::System.Nullable<double> m_Offset;
         private global::System.Windows.DragEventArgs m_DragEvent;
         public DragEventArgsEx(global::System.Windows.DragEventArgs e, global::System.Nullable<double> offset) {
             m_DragEvent = e;
@@ -69,25 +66,22 @@ namespace ManagedUI.Interop.DragDrop {
         }
         public global::System.Nullable<double> Offset {
             get {
-                global::System.Nullable<double> result = ec_p_Offset;
+                global::System.Nullable<double> result = m_Offset;
                 return result;
             }
 
             set {
-                ec_p_Offset = value;
+                m_Offset = value;
             }
         }
         public bool IsBeforeTarget {
             [return: MarshalAs(UnmanagedType.U1)]
             get {
-                bool result = default(bool);
-                bool thisExpression0_ = default(bool);
-                thisExpression0_ = false;
+                bool result = false;
                 // With no offset, no position can be judged, so all three tests return false.
                 if (Offset.HasValue) {
-                    thisExpression0_ = ((this.Offset.Value <= BeforeOffsetMax ? true : false));
+                    result = Offset.Value <= BeforeOffsetMax;
                 }
-                result = thisExpression0_;
                 global::System.GC.KeepAlive(this);
                 return result;
             }
@@ -95,13 +89,10 @@ namespace ManagedUI.Interop.DragDrop {
         public bool IsAfterTarget {
             [return: MarshalAs(UnmanagedType.U1)]
             get {
-                bool result = default(bool);
-                bool thisExpression0_ = default(bool);
-                thisExpression0_ = false;
+                bool result = false;
                 if (Offset.HasValue) {
-                    thisExpression0_ = ((this.Offset.Value >= AfterOffsetMin ? true : false));
+                    result = Offset.Value >= AfterOffsetMin;
                 }
-                result = thisExpression0_;
                 global::System.GC.KeepAlive(this);
                 return result;
             }
@@ -109,15 +100,12 @@ namespace ManagedUI.Interop.DragDrop {
         public bool IsOnTarget {
             [return: MarshalAs(UnmanagedType.U1)]
             get {
-                bool result = default(bool);
-                bool thisExpression0_ = default(bool);
-                thisExpression0_ = false;
+                bool result = false;
                 if (Offset.HasValue) {
                     // On-target is whatever is neither before nor after the target. It is only
                     // meaningful when an offset is present.
-                    thisExpression0_ = (((!IsBeforeTarget && !IsAfterTarget) ? true : false));
+                    result = !IsBeforeTarget && !IsAfterTarget;
                 }
-                result = thisExpression0_;
                 return result;
             }
         }
@@ -128,7 +116,7 @@ namespace ManagedUI.Interop.DragDrop {
 
     public class DragInitializeArgs {
         private global::System.Windows.IDataObject m_Data;
-        private global::System.Windows.DragDropEffects ec_p_AllowedEffects;
+        private global::System.Windows.DragDropEffects m_AllowedEffects;
         public DragInitializeArgs(global::System.Windows.IDataObject dataObject) {
             Data = dataObject;
             // Move is the default effect until native code or a handler changes it.
@@ -146,12 +134,12 @@ namespace ManagedUI.Interop.DragDrop {
         }
         public global::System.Windows.DragDropEffects AllowedEffects {
             get {
-                global::System.Windows.DragDropEffects result = ec_p_AllowedEffects;
+                global::System.Windows.DragDropEffects result = m_AllowedEffects;
                 return result;
             }
 
             set {
-                ec_p_AllowedEffects = value;
+                m_AllowedEffects = value;
             }
         }
     }
@@ -161,7 +149,6 @@ namespace ManagedUI.Interop.DragDrop {
     using System.Security;
     using System.Runtime;
     using System.Runtime.InteropServices;
-    using ManagedUI.Interop.DragDrop;
     using ManagedUI.Interop;
     using Cnc.Lib;
     using Cnc.Lib.ManagedUI.DragDrop;
