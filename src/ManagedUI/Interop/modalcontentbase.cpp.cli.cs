@@ -19,7 +19,7 @@ namespace ManagedUI.Interop {
         private ICommand m_CancelCommand;
         private ICommand m_ActivatedCommand;
         private ICommand m_DeactivatedCommand;
-        private IViewModelBase m_Content_BackingField;
+        private IViewModelBase m_Content;
 
         #endregion // ManagedUI.Interop.ModalContentBaseViewModel Dispose Data Members
 
@@ -62,13 +62,13 @@ namespace ManagedUI.Interop {
             }
         }
 
-        private void C60Dispose() {
+        private void DisposeManagedState() {
             if (!m_IsDisposed) {
-                C61Dispose();
+                DisposeNativeState();
                 m_IsDisposed = true;
             }
         }
-        private void C61Dispose() {
+        private void DisposeNativeState() {
         }
 
         #region ManagedUI.Interop.ModalContentBaseViewModel Simple Commands
@@ -86,13 +86,13 @@ namespace ManagedUI.Interop {
         /// </summary>
         private void DestroyOKCommandProperty() {
             IDisposable idisp;
-            ICommand tp;
+            ICommand command;
             // The flag marks that teardown is under way, and it is never cleared again afterwards.
             m_InPropertyDestroyer = true;
-            tp = m_OKCommand;
+            command = m_OKCommand;
             m_OKCommand = null;
             RaisePropertyChanged("OKCommand");
-            idisp = tp as IDisposable;
+            idisp = command as IDisposable;
             if (idisp != null) {
                 idisp.Dispose();
             }
@@ -108,12 +108,12 @@ namespace ManagedUI.Interop {
         }
         private void DestroyCancelCommandProperty() {
             IDisposable idisp;
-            ICommand tp;
+            ICommand command;
             m_InPropertyDestroyer = true;
-            tp = m_CancelCommand;
+            command = m_CancelCommand;
             m_CancelCommand = null;
             RaisePropertyChanged("CancelCommand");
-            idisp = tp as IDisposable;
+            idisp = command as IDisposable;
             if (idisp != null) {
                 idisp.Dispose();
             }
@@ -129,12 +129,12 @@ namespace ManagedUI.Interop {
         }
         private void DestroyActivatedCommandProperty() {
             IDisposable idisp;
-            ICommand tp;
+            ICommand command;
             m_InPropertyDestroyer = true;
-            tp = m_ActivatedCommand;
+            command = m_ActivatedCommand;
             m_ActivatedCommand = null;
             RaisePropertyChanged("ActivatedCommand");
-            idisp = tp as IDisposable;
+            idisp = command as IDisposable;
             if (idisp != null) {
                 idisp.Dispose();
             }
@@ -150,12 +150,12 @@ namespace ManagedUI.Interop {
         }
         private void DestroyDeactivatedCommandProperty() {
             IDisposable idisp;
-            ICommand tp;
+            ICommand command;
             m_InPropertyDestroyer = true;
-            tp = m_DeactivatedCommand;
+            command = m_DeactivatedCommand;
             m_DeactivatedCommand = null;
             RaisePropertyChanged("DeactivatedCommand");
-            idisp = tp as IDisposable;
+            idisp = command as IDisposable;
             if (idisp != null) {
                 idisp.Dispose();
             }
@@ -171,11 +171,11 @@ namespace ManagedUI.Interop {
         /// </summary>
         public virtual IViewModelBase Content {
             get {
-                IViewModelBase result = m_Content_BackingField;
+                IViewModelBase result = m_Content;
                 return result;
             }
             set {
-                m_Content_BackingField = value;
+                m_Content = value;
             }
         }
 
@@ -189,13 +189,13 @@ namespace ManagedUI.Interop {
             // even if that teardown throws.
             if (IsInvokedByDispose) {
                 try {
-                    C60Dispose();
+                    DisposeManagedState();
                 } finally {
                     base.Dispose(true);
                 }
             } else {
                 try {
-                    C61Dispose();
+                    DisposeNativeState();
                 } finally {
                     base.Dispose(false);
                 }
