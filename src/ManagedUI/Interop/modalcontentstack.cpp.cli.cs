@@ -47,7 +47,7 @@ namespace ManagedUI.Interop {
             get {
                 // The cast assumes that the wrapped list is an ObservableCollection. If it is not,
                 // this throws InvalidCastException.
-                ObservableCollection<ModalContentBaseViewModel> result = (ObservableCollection<ModalContentBaseViewModel>)(object)base.Items;
+                ObservableCollection<ModalContentBaseViewModel> result = (ObservableCollection<ModalContentBaseViewModel>)base.Items;
                 return result;
             }
         }
@@ -58,7 +58,7 @@ namespace ManagedUI.Interop {
                 try {
                     DisposeManagedState();
                 } finally {
-                    ((IDisposable)m_spStackObserver).Dispose();
+                    m_spStackObserver.Dispose();
                 }
             } else {
                 DisposeNativeState();

@@ -70,12 +70,12 @@ namespace ManagedUI.Interop {
             }
         }
         [SpecialName]
-        protected virtual void raise_PropertyChanged(object value0, PropertyChangedEventArgs value1) {
+        protected virtual void raise_PropertyChanged(object sender, PropertyChangedEventArgs e) {
             // The handler is copied to a local first, so a concurrent unsubscribe cannot null it
             // between the check and the call.
             PropertyChangedEventHandler handler = m_PropertyChanged;
             if (handler != null) {
-                handler.Invoke(value0, value1);
+                handler.Invoke(sender, e);
             }
         }
         public virtual void RaisePropertyChanged(string propertyName) {
@@ -95,10 +95,10 @@ namespace ManagedUI.Interop {
             }
         }
         [SpecialName]
-        protected virtual void raise_ErrorsChanged(object value0, DataErrorsChangedEventArgs value1) {
+        protected virtual void raise_ErrorsChanged(object sender, DataErrorsChangedEventArgs e) {
             EventHandler<DataErrorsChangedEventArgs> handler = m_ErrorsChanged;
             if (handler != null) {
-                handler.Invoke(value0, value1);
+                handler.Invoke(sender, e);
             }
         }
 
@@ -138,12 +138,11 @@ namespace ManagedUI.Interop {
                 result = false;
             } else {
                 IViewModelBase other = @object as IViewModelBase;
-                bool isEqual = false;
+                result = false;
                 if (other != null && other.ModelProxy != null && ModelProxy != null) {
-                    isEqual = Module1.AreProxiesEqual(other.ModelProxy, ModelProxy);
+                    result = Module1.AreProxiesEqual(other.ModelProxy, ModelProxy);
                 }
                 GC.KeepAlive(this);
-                result = isEqual;
             }
             return result;
         }
@@ -157,9 +156,9 @@ namespace ManagedUI.Interop {
                     DisposeManagedState();
                 } finally {
                     try {
-                        ((IDisposable)m_spModelObserver).Dispose();
+                        m_spModelObserver.Dispose();
                     } finally {
-                        ((IDisposable)m_spNativeModel).Dispose();
+                        m_spNativeModel.Dispose();
                     }
                 }
             } else {
