@@ -10,36 +10,29 @@ using System.Collections.Generic;
 namespace vc.cppcli.attributes.r {
     [global::System.AttributeUsageAttribute(global::System.AttributeTargets.Assembly, AllowMultiple=true)]
     internal class CppInlineNamespaceAttribute : global::System.Attribute {
-        public CppInlineNamespaceAttribute(string A_0) {
+        public CppInlineNamespaceAttribute(string name) {
         }
     }
 }
 namespace vc.cppcli.modopts {
-    using vc.cppcli.modopts;
-
     internal class IsChar8_t {
         public IsChar8_t() {
         }
     }
 }
 namespace vc.cppcli.modopts {
-    using vc.cppcli.modopts;
-
     internal class IsChar16_t {
         public IsChar16_t() {
         }
     }
 }
 namespace vc.cppcli.modopts {
-    using vc.cppcli.modopts;
-
     internal class IsChar32_t {
         public IsChar32_t() {
         }
     }
 }
 namespace ManagedUI.Interop {
-    using ManagedUI.Interop;
     using vc.cppcli.attributes.r;
 
     /// <summary>
@@ -52,8 +45,6 @@ namespace ManagedUI.Interop {
         /// </summary>
         private static global::System.Collections.Generic.Dictionary<string, ManagedUI.Interop.ViewModelFactory.FactoryDelegate> s_ViewModelFactoryMap = null;
         public static unsafe void Register(sbyte* modelTypeName, ManagedUI.Interop.ViewModelFactory.FactoryDelegate pFactory) {
-            string typeString = default(string);
-
             // Registration can happen before any other use of this class, so the map is built here
             // rather than up front.
             if (s_ViewModelFactoryMap == null) {
@@ -61,13 +52,12 @@ namespace ManagedUI.Interop {
             }
             // Copies the native 8-bit string into a managed string. The pointer must be non-null
             // and zero-terminated.
-            typeString = new global::System.String(modelTypeName);
+            string typeString = new global::System.String(modelTypeName);
             // The first registration for a name wins, and later ones for the same name are
             // silently ignored. Nothing here guards the map against concurrent registration.
             if (!s_ViewModelFactoryMap.ContainsKey(typeString)) {
                 s_ViewModelFactoryMap.Add(typeString, pFactory);
             }
-            return;
         }
         /// <summary>
         /// Makes the view model for proxy with the factory registered under the name, or returns
@@ -85,6 +75,6 @@ namespace ManagedUI.Interop {
         }
         static ViewModelFactory() {
         }
-        public unsafe delegate IViewModelBase FactoryDelegate(IObservableModelProxy* A_0);
+        public unsafe delegate IViewModelBase FactoryDelegate(IObservableModelProxy* proxy);
     }
 }
