@@ -56,12 +56,12 @@ internal static unsafe class Module1 {
     public static void ResetFunctionPanel(std.NativeFunctionPanelHandle* slot) { ResetSlot(slot); }
     public static void ResetObserver(std.NativeObserverHandle* slot) { ResetSlot(slot); }
 
-    public static void AssignModelObserver(std.NativeModelObserver* slot, OpaqueRecordO* p) { AssignSlot(slot, p); }
-    public static void AssignStackObserver(std.NativeStackObserver* slot, OpaqueRecordG* p) { AssignSlot(slot, p); }
-    public static void AssignObserver(std.NativeObserverHandle* slot, OpaqueRecordN* p) { AssignSlot(slot, p); }
+    public static void AssignModelObserver(std.NativeModelObserver* slot, ManagedUI.Interop.ModelObserver* p) { AssignSlot(slot, p); }
+    public static void AssignStackObserver(std.NativeStackObserver* slot, ViewModelStackObserver* p) { AssignSlot(slot, p); }
+    public static void AssignObserver(std.NativeObserverHandle* slot, ObserverRegistration* p) { AssignSlot(slot, p); }
 
     public static IModalContentBase* GetModalContentPointer(std.NativeModalContentView* slot) { return (IModalContentBase*)SlotPointer(slot); }
-    public static OpaqueRecordG* GetStackObserverPointer(std.NativeViewModelStack* slot) { return (OpaqueRecordG*)SlotPointer(slot); }
+    public static ViewModelStackObserver* GetStackObserverPointer(std.NativeViewModelStack* slot) { return (ViewModelStackObserver*)SlotPointer(slot); }
     public static IFunctionPanelBase* GetFunctionPanelPointer(std.NativeFunctionPanel* slot) { return (IFunctionPanelBase*)SlotPointer(slot); }
 
     #endregion // Slots
@@ -81,8 +81,8 @@ internal static unsafe class Module1 {
     public static IModalContentBase* GetNativeModel(IObservableModelProxy* proxy) {
         return (IModalContentBase*)NativeHeap.New(NativeHeap.Get((IntPtr)proxy));
     }
-    public static OpaqueRecordO* NewModelObserver(IObservableModelProxy* proxy, ViewModelBase viewModel) {
-        return (OpaqueRecordO*)NativeHeap.New(new ModelObserver((ObservableModel)NativeHeap.Get((IntPtr)proxy), viewModel));
+    public static ManagedUI.Interop.ModelObserver* NewModelObserver(IObservableModelProxy* proxy, ViewModelBase viewModel) {
+        return (ManagedUI.Interop.ModelObserver*)NativeHeap.New(new ModelObserver((ObservableModel)NativeHeap.Get((IntPtr)proxy), viewModel));
     }
     public static IEnumerable GetErrors(IModalContentBase* model, string propertyName) {
         return ((ObservableModel)NativeHeap.Get((IntPtr)model)).GetErrors(propertyName);
@@ -99,10 +99,10 @@ internal static unsafe class Module1 {
 
     #region Modal content stack
 
-    public static OpaqueRecordG* NewStackObserver(ModalContentStackNative* stack, ModalContentStackBase collection) {
-        return (OpaqueRecordG*)NativeHeap.New(new StackObserver((ModalContentStack)NativeHeap.Get((IntPtr)stack), collection));
+    public static ViewModelStackObserver* NewStackObserver(ModalContentStackNative* stack, ModalContentStackBase collection) {
+        return (ViewModelStackObserver*)NativeHeap.New(new StackObserver((ModalContentStack)NativeHeap.Get((IntPtr)stack), collection));
     }
-    public static void DetachStackObserver(OpaqueRecordG* observer) {
+    public static void DetachStackObserver(ViewModelStackObserver* observer) {
         // A deleted observer is ignored, as the slots ignore a deleted slot.
         StackObserver stackObserver = NativeHeap.Get((IntPtr)observer) as StackObserver;
         if (stackObserver != null) {

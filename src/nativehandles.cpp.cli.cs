@@ -98,7 +98,7 @@ public sealed class ModelObserverHandle : IDisposable {
         global::System.GC.SuppressFinalize(this);
         global::System.GC.KeepAlive(this);
     }
-    public unsafe void reset(ManagedUI.Interop.OpaqueRecordO* ptr) {
+    public unsafe void reset(ManagedUI.Interop.ModelObserver* ptr) {
         // Replaces the observed target with ptr by handing it to Module1.AssignModelObserver.
         Module1.AssignModelObserver(pPtr, ptr);
         global::System.GC.KeepAlive(this);
@@ -127,14 +127,14 @@ public sealed class ViewModelStackHandle : IDisposable {
         }
         global::System.GC.KeepAlive(this);
     }
-    public unsafe ManagedUI.Interop.OpaqueRecordG* GetStackPointer() {
-        ManagedUI.Interop.OpaqueRecordG* result = Module1.GetStackObserverPointer((std.NativeViewModelStack*)pPtr);
+    public unsafe ManagedUI.Interop.ViewModelStackObserver* GetStackPointer() {
+        ManagedUI.Interop.ViewModelStackObserver* result = Module1.GetStackObserverPointer((std.NativeViewModelStack*)pPtr);
         global::System.GC.KeepAlive(this);
         return result;
     }
     [SpecialName]
-    public unsafe ManagedUI.Interop.OpaqueRecordG* op_MemberSelection() {
-        ManagedUI.Interop.OpaqueRecordG* result = Module1.GetStackObserverPointer((std.NativeViewModelStack*)pPtr);
+    public unsafe ManagedUI.Interop.ViewModelStackObserver* op_MemberSelection() {
+        ManagedUI.Interop.ViewModelStackObserver* result = Module1.GetStackObserverPointer((std.NativeViewModelStack*)pPtr);
         global::System.GC.KeepAlive(this);
         return result;
     }
@@ -155,7 +155,7 @@ public sealed class ViewModelStackHandle : IDisposable {
         global::System.GC.SuppressFinalize(this);
         global::System.GC.KeepAlive(this);
     }
-    public unsafe void reset(ManagedUI.Interop.OpaqueRecordG* ptr) {
+    public unsafe void reset(ManagedUI.Interop.ViewModelStackObserver* ptr) {
         Module1.AssignStackObserver(pPtr, ptr);
         global::System.GC.KeepAlive(this);
     }
@@ -234,7 +234,7 @@ public sealed class ObserverHandle : IDisposable {
         }
         global::System.GC.KeepAlive(this);
     }
-    public unsafe void reset(ManagedUI.Interop.OpaqueRecordN* ptr) {
+    public unsafe void reset(ManagedUI.Interop.ObserverRegistration* ptr) {
         Module1.AssignObserver(pPtr, ptr);
         global::System.GC.KeepAlive(this);
     }

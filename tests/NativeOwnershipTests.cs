@@ -32,13 +32,13 @@ namespace ManagedUI.Interop.Tests {
         public void ResetWithAPointerDeletesTheOldObjectButNotTheSameOne() {
             NativeObject first = new NativeObject();
             NativeObject second = new NativeObject();
-            OpaqueRecordG* firstPointer = (OpaqueRecordG*)NativeHeap.New(first);
+            ViewModelStackObserver* firstPointer = (ViewModelStackObserver*)NativeHeap.New(first);
             ViewModelStackHandle handle = new ViewModelStackHandle();
             Assert.True(handle.GetStackPointer() == null);
             handle.reset(firstPointer);
             handle.reset(firstPointer);
             Assert.Equal(0, first.DisposeCount);
-            handle.reset((OpaqueRecordG*)NativeHeap.New(second));
+            handle.reset((ViewModelStackObserver*)NativeHeap.New(second));
             Assert.Equal(1, first.DisposeCount);
             handle.reset();
             Assert.Equal(1, second.DisposeCount);
@@ -49,7 +49,7 @@ namespace ManagedUI.Interop.Tests {
         public void ObserverHandlesDeleteTheirObserverOnDisposeAndOnce() {
             NativeObject modelObserver = new NativeObject();
             ModelObserverHandle modelObserverHandle = new ModelObserverHandle();
-            modelObserverHandle.reset((OpaqueRecordO*)NativeHeap.New(modelObserver));
+            modelObserverHandle.reset((ModelObserver*)NativeHeap.New(modelObserver));
             modelObserverHandle.Dispose();
             modelObserverHandle.Dispose();
             modelObserverHandle.reset();
@@ -57,7 +57,7 @@ namespace ManagedUI.Interop.Tests {
 
             NativeObject registration = new NativeObject();
             ObserverHandle observerHandle = new ObserverHandle();
-            observerHandle.reset((OpaqueRecordN*)NativeHeap.New(registration));
+            observerHandle.reset((ObserverRegistration*)NativeHeap.New(registration));
             observerHandle.Dispose();
             Assert.Equal(1, registration.DisposeCount);
         }

@@ -10,7 +10,7 @@ namespace ManagedUI.Interop
     [System.Runtime.CompilerServices.NativeCppClass]
     [System.CLSCompliant(false)]
     [System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Sequential, Size = 0x8)]
-    public struct OpaqueRecordO
+    public struct ModelObserver
     {
         long opaque; // __unknownStruct<0x8>
     }
@@ -21,7 +21,7 @@ namespace ManagedUI.Interop
     [System.Runtime.CompilerServices.NativeCppClass]
     [System.CLSCompliant(false)]
     [System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Sequential, Size = 0x8)]
-    public struct OpaqueRecordG
+    public struct ViewModelStackObserver
     {
         long opaque; // __unknownStruct<0x8>
     }
@@ -32,7 +32,7 @@ namespace ManagedUI.Interop
     [System.Runtime.CompilerServices.NativeCppClass]
     [System.CLSCompliant(false)]
     [System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Sequential, Size = 0x8)]
-    public struct OpaqueRecordN
+    public struct ObserverRegistration
     {
         long opaque; // __unknownStruct<0x8>
     }
